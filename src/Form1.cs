@@ -382,7 +382,8 @@ namespace RandomNumberGenerator
                 try
                 {
                     // An empty or non-numeric count makes Parse throw, and the catch below then
-                    // leaves the list unchanged. Constant lists get no prefix or suffix.
+                    // shows the error and leaves the list unchanged. Constant lists get no prefix
+                    // or suffix.
                     int constCountValue = int.Parse(constCountText);
                     string[] barcodeList = new string[constCountValue];
                     for (int i = 0; i < constCountValue; i++)
@@ -396,8 +397,9 @@ namespace RandomNumberGenerator
 
                     saveListToArray();
                  }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "List Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }

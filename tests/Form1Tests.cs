@@ -155,7 +155,7 @@ namespace ListGenerator.Tests
         }
 
         [Fact]
-        public void ConstantListRepeatsTheValueAndIgnoresABadCount()
+        public void ConstantListRepeatsTheValueAndWarnsOfABadCount()
         {
             Find<RadioButton>("constListRadio").Checked = true;
             Find<TextBox>("constValue").Text = "X";
@@ -164,8 +164,10 @@ namespace ListGenerator.Tests
             Assert.Equal(new[] { "X", "X", "X" }, List());
             Assert.Equal("3 Items", Count());
 
+            WhenOpen("List Error", modal => modal.Close());
             Find<TextBox>("constCount").Text = "a";
             Create();
+            Assert.Equal("List Error", answered);
             Assert.Equal(3, List().Length);
         }
 
