@@ -451,20 +451,21 @@ namespace RandomNumberGenerator
                 {
                     try
                     {
-                        StreamWriter stream = new StreamWriter(x.FileName);
-                        if (barcodeList.Items.Count == 0)
+                        using (StreamWriter stream = new StreamWriter(x.FileName))
                         {
-                            // An empty list still produces a file, holding a single notice line.
-                            stream.WriteLine("This List is Empty");
-                        }
-                        else
-                            for (int i = 0; i < barcodeList.Items.Count; i++)
+                            if (barcodeList.Items.Count == 0)
                             {
-                                // Writes one entry per line, in list order.
-                                stream.WriteLine("" +
-                                        Convert.ToString(barcodeList.Items[i]));
+                                // An empty list still produces a file, holding a single notice line.
+                                stream.WriteLine("This List is Empty");
                             }
-                        stream.Close();
+                            else
+                                for (int i = 0; i < barcodeList.Items.Count; i++)
+                                {
+                                    // Writes one entry per line, in list order.
+                                    stream.WriteLine("" +
+                                            Convert.ToString(barcodeList.Items[i]));
+                                }
+                        }
                     }
                     catch (Exception ex)
                     {

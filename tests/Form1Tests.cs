@@ -197,16 +197,22 @@ namespace ListGenerator.Tests
             Assert.Equal("0 Items", Count());
         }
 
-        string Save()
+        void SaveAs(string path, Action chosen)
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
             WhenOpen("Save As", dialog =>
             {
                 Control[] all = AllControls(dialog);
                 all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                chosen();
             });
             FileMenu("saveListToolStripMenuItem").PerformClick();
+        }
+
+        string Save()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            SaveAs(path, () => { });
             string text = File.ReadAllText(path);
             File.Delete(path);
             return text;
@@ -225,6 +231,20 @@ namespace ListGenerator.Tests
 
             Find<Button>("clearBarcodeListB").PerformClick();
             Assert.Equal("This List is Empty" + Environment.NewLine, Save());
+
+            // A full disk fails the write part way: the error is shown and the file is let go,
+            // so it opens again for writing.
+            // The path turns into the full device only once the dialog has taken it.
+            string full = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            Find<RadioButton>("constListRadio").Checked = true;
+            Find<TextBox>("constValue").Text = new string('X', 20);
+            Find<TextBox>("constCount").Text = "9999";
+            Create();
+            WhenOpen("", box => box.Close());
+            SaveAs(full, () => System.Diagnostics.Process.Start("ln", "-s /dev/full " + full).WaitForExit());
+            Assert.Equal("", answered);
+            using (File.Open(full, FileMode.Open, FileAccess.Write, FileShare.ReadWrite)) { }
+            File.Delete(full);
         }
 
         [Fact]
