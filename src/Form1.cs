@@ -330,12 +330,10 @@ namespace RandomNumberGenerator
                 {
                     count = 5000;
                     randCount.Text = "5000";
-                    randCount.Text = "5000"; 
                 }
 
                 barcodeList = new string[count];
                 long barcodeCount = 0;
-                double fraction = 0;
                 long barcodeValue = 0;
                 Random r = new Random();
                 
