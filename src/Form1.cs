@@ -441,15 +441,15 @@ namespace RandomNumberGenerator
             }
             else
             {
-                SaveFileDialog x = new SaveFileDialog();
-                x.Filter = "Text Files (.txt)|*.txt|All Files (*.*)|*.*";
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.Filter = "Text Files (.txt)|*.txt|All Files (*.*)|*.*";
 
-                DialogResult result = x.ShowDialog();
+                DialogResult result = saveFileDialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
                     try
                     {
-                        using (StreamWriter stream = new StreamWriter(x.FileName))
+                        using (StreamWriter stream = new StreamWriter(saveFileDialog.FileName))
                         {
                             if (barcodeList.Items.Count == 0)
                             {
@@ -460,14 +460,13 @@ namespace RandomNumberGenerator
                                 for (int i = 0; i < barcodeList.Items.Count; i++)
                                 {
                                     // Writes one entry per line, in list order.
-                                    stream.WriteLine("" +
-                                            Convert.ToString(barcodeList.Items[i]));
+                                    stream.WriteLine(Convert.ToString(barcodeList.Items[i]));
                                 }
                         }
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show("" + Convert.ToString(ex.Message));
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }
