@@ -240,7 +240,7 @@ namespace RandomNumberGenerator
         {
             barcodeList.Items.Clear();
             // Keeps the count label in step with the emptied list.
-            saveListToArray();
+            showItemCount();
         }
 
         private void barcodeListB_Click(object sender, EventArgs e)    
@@ -291,7 +291,7 @@ namespace RandomNumberGenerator
                 this.barcodeList.Items.Clear();
                 this.barcodeList.Items.AddRange(barcodeList);
 
-                saveListToArray();
+                showItemCount();
             }
             else if (randListRadio.Checked)
             {
@@ -373,7 +373,7 @@ namespace RandomNumberGenerator
                 this.barcodeList.Items.Clear();
                 this.barcodeList.Items.AddRange(barcodeList);
 
-                saveListToArray();
+                showItemCount();
             }
             else
             {
@@ -393,7 +393,7 @@ namespace RandomNumberGenerator
                     this.barcodeList.Items.Clear();
                     this.barcodeList.Items.AddRange(barcodeList);
 
-                    saveListToArray();
+                    showItemCount();
                  }
                 catch (Exception ex)
                 {
@@ -403,9 +403,9 @@ namespace RandomNumberGenerator
         }
 
         /// <summary>
-        /// Only refreshes the item-count label. Call it after every change to the list's items.
+        /// Refreshes the item-count label. Call it after every change to the list's items.
         /// </summary>
-        private void saveListToArray()
+        private void showItemCount()
         {
             barListCountL.Text = "" + barcodeList.Items.Count + " Items";
         }
@@ -416,7 +416,7 @@ namespace RandomNumberGenerator
             if (!demoVersion)
                 purchaseSoftwareToolStripMenuItem.Visible = false;
             // Replaces the designer placeholder text with "0 Items".
-            saveListToArray();
+            showItemCount();
         }
 
         private void barListCountL_Click(object sender, EventArgs e)
@@ -427,7 +427,7 @@ namespace RandomNumberGenerator
         private void clearBarcodeListB_Click_1(object sender, EventArgs e)
         {
             barcodeList.Items.Clear();
-            saveListToArray();
+            showItemCount();
         }
         #endregion
 
